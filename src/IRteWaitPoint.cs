@@ -1,0 +1,45 @@
+namespace torneTec.SystemDesk.Components.RteGenerationController.ExportedTypes
+{
+    using System.ComponentModel;
+
+    /// <summary>
+    /// Maps one wait point's RTE event to an OS event.
+    /// </summary>
+    public interface IRteWaitPoint : global::torneTec.CmnEcuConfigBaseServices.IModuleContainer
+    {
+        /// <summary>
+        /// Lets you select a wait point for mapping wait points to OS events.
+        /// 
+        /// </summary>
+        [Description("Lets you select a wait point for mapping wait points to OS events.")]
+        string RteWaitPointRef
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Lets you select an OS event to define the mapping of a wait
+        /// point's RTE event to an OS event. The RTE triggers the corresponding
+        /// runnable if the OS event occurs.
+        /// 
+        /// </summary>
+        [Description(@"Lets you select an OS event to define the mapping of a wait point's RTE event to an OS event. The RTE triggers the corresponding runnable if the OS event occurs.")]
+        string RteOsEventRef
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Lets you select an RTE event for mapping wait points to OS events.
+        /// 
+        /// </summary>
+        [Description("Lets you select an RTE event for mapping wait points to OS events.")]
+        string RteEventRef
+        {
+            get;
+            set;
+        }
+    }
+}
