@@ -131,10 +131,11 @@ namespace torneTec.SystemDesk.Components.RteGenerationController.ExportedTypes
                     }
                 }
             }
-            else if (dataAccess is OperationAccessDetailValue)
+            else if (dataAccess is OperationAccessDetailValue && optionalOpArg is OperationArgumentValue)
             {
-                // The argument is resolved from OperationArgumentRef. Arguments carry no start
-                // value, so their start values are always zeros.
+                // The argument is resolved from OperationArgumentRef; without one that resolves,
+                // the point yields no signals. Arguments carry no start value, so their start
+                // values are always zeros.
                 OperationArgumentValue argument = (optionalOpArg as OperationArgumentValue);
                 signals = GetInterventionSignalInfo(rootSignalName, argument.DataType, null);
 

@@ -136,6 +136,11 @@ namespace Tests
             Assert.Equal(BaseTypeEnum.integer, signal.BaseType);
             Assert.Equal(2, signal.ArrayWidth);
             Assert.Equal(new double[] { 0, 0 }, signal.InitValues);
+
+            point.OperationArgumentRef = string.Empty;
+            Assert.Empty(RteInterventionHelper.GetInterventionSignalInfo("Sig", point));
+            point.OperationArgumentRef = "/Missing";
+            Assert.Empty(RteInterventionHelper.GetInterventionSignalInfo("Sig", point));
         }
     }
 }
