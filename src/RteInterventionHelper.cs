@@ -103,6 +103,7 @@ namespace torneTec.SystemDesk.Components.RteGenerationController.ExportedTypes
                     if (dataElement.ArrayWidth != null)
                     {
                         signals[0].ArrayWidth = dataElement.ArrayWidth;
+                        if (initValue == null) signals[0].InitValues = new double[dataElement.ArrayWidth.Value];
                     }
                     if ((dataElement.CheckGetScaling()) && (dataElement.Scaling != null))
                     {
@@ -122,6 +123,7 @@ namespace torneTec.SystemDesk.Components.RteGenerationController.ExportedTypes
                     if (((VariableValue)var).ArrayWidth != null)
                     {
                         signals[0].ArrayWidth = ((VariableValue)var).ArrayWidth;
+                        if (var.InitValue == null) signals[0].InitValues = new double[((VariableValue)var).ArrayWidth.Value];
                     }
                     if ((((VariableValue)var).CheckGetScaling()) && (((VariableValue)var).Scaling != null))
                     {
@@ -144,6 +146,7 @@ namespace torneTec.SystemDesk.Components.RteGenerationController.ExportedTypes
                     if (argument.ArrayWidth != null)
                     {
                         signals[0].ArrayWidth = argument.ArrayWidth;
+                        signals[0].InitValues = new double[argument.ArrayWidth.Value];
                     }
                     if ((argument.CheckGetScaling()) && (argument.Scaling != null))
                     {

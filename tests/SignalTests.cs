@@ -90,6 +90,7 @@ namespace Tests
             IInterventionSignalInfo signal = Assert.Single(Build.SignalsOf(element));
 
             Assert.Equal(4, signal.ArrayWidth);
+            Assert.Equal(new double[] { 0, 0, 0, 0 }, signal.InitValues);
             Assert.True(signal.HasScaling);
             Assert.Equal("V", signal.Unit);
         }
@@ -119,6 +120,8 @@ namespace Tests
 
             Assert.Equal(2, signal.ArrayWidth);
             Assert.Equal(new double[] { 5, 6 }, signal.InitValues);
+            variable.InitValue = null;
+            Assert.Equal(new double[] { 0, 0 }, RteInterventionHelper.GetInterventionSignalInfo("Sig", point)[0].InitValues);
         }
 
         [Fact]
@@ -137,6 +140,8 @@ namespace Tests
             Assert.Equal(2, signal.ArrayWidth);
             Assert.Equal(new double[] { 0, 0 }, signal.InitValues);
 
+            ((OperationArgumentValue)rte.ReferenceTargets["/Arg"]).ArrayWidth = 3;
+            Assert.Equal(new double[] { 0, 0, 0 }, RteInterventionHelper.GetInterventionSignalInfo("Sig", point)[0].InitValues);
             point.OperationArgumentRef = string.Empty;
             Assert.Empty(RteInterventionHelper.GetInterventionSignalInfo("Sig", point));
             point.OperationArgumentRef = "/Missing";
