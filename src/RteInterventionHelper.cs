@@ -7,7 +7,6 @@ using torneTec.SystemDesk.Entities.SoftwareSystems.InternalBehaviour;
 using torneTec.SystemDesk.Entities.SoftwareSystems.InterfaceElements;
 using torneTec.SystemDesk.Entities.SoftwareSystems.Datatype;
 using torneTec.SystemDesk.Entities.SoftwareSystems.Variables;
-using torneTec.SystemDesk.Components.RteGenerationController.ExportedTypes;
 
 namespace torneTec.SystemDesk.Components.RteGenerationController.ExportedTypes
 {
@@ -71,7 +70,7 @@ namespace torneTec.SystemDesk.Components.RteGenerationController.ExportedTypes
             object dataAccess = GetTestPointDataAccess(((testPoint as ContainerBase).Root), testPoint, ref optionalOpArg);
             List<IInterventionSignalInfo> signals = new List<IInterventionSignalInfo>();
 
-            if (testPoint.RteInterventionPointKind == torneTec.SystemDesk.Components.RteGenerationController.ExportedTypes.EnumRteInterventionPointKind.Status)
+            if (testPoint.RteInterventionPointKind == EnumRteInterventionPointKind.Status)
             {
                 IInterventionSignalInfo signalInfo = new InterventionSignalInfo() { HasScaling = false, InitValues = new double[] { 0 }, Unit = string.Empty};
                 signalInfo.Name = rootSignalName;
