@@ -114,20 +114,20 @@ namespace torneTec.SystemDesk.Components.RteGenerationController.ExportedTypes
             }
             else if (dataAccess is UsedInterRunnableVariableDetailValue)
             {
-                InterRunnableVariableValue var = (dataAccess as UsedInterRunnableVariableDetailValue).AssociatedVariable;
-                signals = GetInterventionSignalInfo(rootSignalName, var.DataType, var.InitValue);
+                InterRunnableVariableValue variable = (dataAccess as UsedInterRunnableVariableDetailValue).AssociatedVariable;
+                signals = GetInterventionSignalInfo(rootSignalName, variable.DataType, variable.InitValue);
                 // Width and scaling are copied only when the variable maps to exactly one entry.
-                if (signals != null && signals.Count == 1 && ((VariableValue)var).DataType.BaseType != BaseTypeEnum.record)
+                if (signals != null && signals.Count == 1 && variable.DataType.BaseType != BaseTypeEnum.record)
                 {
-                    if (((VariableValue)var).ArrayWidth != null)
+                    if (variable.ArrayWidth != null)
                     {
-                        signals[0].ArrayWidth = ((VariableValue)var).ArrayWidth;
-                        if (var.InitValue == null) signals[0].InitValues = new double[((VariableValue)var).ArrayWidth.Value];
+                        signals[0].ArrayWidth = variable.ArrayWidth;
+                        if (variable.InitValue == null) signals[0].InitValues = new double[variable.ArrayWidth.Value];
                     }
-                    if ((((VariableValue)var).CheckGetScaling()) && (((VariableValue)var).Scaling != null))
+                    if ((variable.CheckGetScaling()) && (variable.Scaling != null))
                     {
                         string unit = string.Empty;
-                        signals[0].HasScaling = GetHasScaling(((VariableValue)var).Scaling, ref unit);
+                        signals[0].HasScaling = GetHasScaling(variable.Scaling, ref unit);
                         signals[0].Unit = unit;
                     }
                 }
@@ -194,7 +194,7 @@ namespace torneTec.SystemDesk.Components.RteGenerationController.ExportedTypes
             {
                 IInterventionSignalInfo signalInfo = new InterventionSignalInfo();
                 signalInfo.Name = elementName;
-                signalInfo.ArrayWidth = dataType.ArrayWidth != null ? (long?)dataType.ArrayWidth : null;
+                signalInfo.ArrayWidth = dataType.ArrayWidth;
                 string unit = string.Empty;
                 if (dataType.CheckGetScaling()) signalInfo.HasScaling = GetHasScaling(dataType.Scaling, ref unit); else signalInfo.HasScaling = false;
                 signalInfo.Unit = unit;
