@@ -67,7 +67,7 @@ namespace torneTec.SystemDesk.Components.RteGenerationController.ExportedTypes
             object optionalOpArg = null;
             // testPoint must be a ContainerBase; otherwise the cast yields null and reading Root
             // throws.
-            object dataAccess = GetTestPointDataAccess(((testPoint as ContainerBase).Root), testPoint, ref optionalOpArg);
+            object dataAccess = GetTestPointDataAccess((testPoint as ContainerBase).Root, testPoint, ref optionalOpArg);
             List<IInterventionSignalInfo> signals = new List<IInterventionSignalInfo>();
 
             if (testPoint.RteInterventionPointKind == EnumRteInterventionPointKind.Status)
@@ -85,13 +85,11 @@ namespace torneTec.SystemDesk.Components.RteGenerationController.ExportedTypes
                 // present, the start value is null and defaults to zeros.
                 if(dataElement.IsRequiredComSpecAvailable)
                 {
-                    DataElementReceiverComSpecValue dataElementRcvComSpecValue = (dataElement as DataElementValue).RequiredComSpec;
-                    initValue = dataElementRcvComSpecValue.InitValue;
+                    initValue = (dataElement as DataElementValue).RequiredComSpec.InitValue;
                 }
                 else if (dataElement.IsProvidedComSpecAvailable)
                 {
-                    DataElementSenderComSpecValue dataElementSndComSpecValue = (dataElement as DataElementValue).ProvidedComSpec;
-                    initValue = dataElementSndComSpecValue.InitValue;
+                    initValue = (dataElement as DataElementValue).ProvidedComSpec.InitValue;
                 }
                 signals = GetInterventionSignalInfo(rootSignalName, dataElement.DataType, initValue);
 
@@ -215,7 +213,7 @@ namespace torneTec.SystemDesk.Components.RteGenerationController.ExportedTypes
                                 signalInfo.InitValues[i] = arrayInitValue.Portions[i].PortionValue.Constant;
                             }
                         }
-                        else if (initValue != null)
+                        else
                         {
                             signalInfo.InitValues = new double[] { initValue.Constant };
                         }
