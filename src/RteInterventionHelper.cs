@@ -30,7 +30,7 @@ namespace torneTec.SystemDesk.Components.RteGenerationController.ExportedTypes
                 {
                     name = "Rp_$IS_input";
                 }
-                name = replaceNamingMacros(name, interventionService, null);
+                name = ReplaceNamingMacros(name, interventionService, null);
             }
             return name;
         }
@@ -412,7 +412,7 @@ namespace torneTec.SystemDesk.Components.RteGenerationController.ExportedTypes
                 {
                     name = "Pp_$IS_output";
                 }
-                name = replaceNamingMacros(name, interventionService, null);
+                name = ReplaceNamingMacros(name, interventionService, null);
             }
             return name;
         }
@@ -431,7 +431,7 @@ namespace torneTec.SystemDesk.Components.RteGenerationController.ExportedTypes
                 {
                     name = "Rp_$ISE_input";
                 }
-                name = replaceNamingMacros(name, null, interventionServiceEnable);
+                name = ReplaceNamingMacros(name, null, interventionServiceEnable);
             }
             return name;
         }
@@ -440,17 +440,17 @@ namespace torneTec.SystemDesk.Components.RteGenerationController.ExportedTypes
         /// "$IS" is replaced before "$ISE". If a service were passed, a "$ISE" in the name would
         /// lose its "$IS" prefix first, so callers pass exactly one of the two objects.
         /// </summary>
-        private static string replaceNamingMacros(string defaultName, IRteInterventionService ts, IRteInterventionServiceEnable tse)
+        private static string ReplaceNamingMacros(string name, IRteInterventionService interventionService, IRteInterventionServiceEnable interventionServiceEnable)
         {
-            if(ts != null)
+            if(interventionService != null)
             {
-                defaultName = defaultName.Replace("$IS", ts.GetName());
+                name = name.Replace("$IS", interventionService.GetName());
             }
-            if (tse != null)
+            if (interventionServiceEnable != null)
             {
-                defaultName = defaultName.Replace("$ISE", tse.GetName());
+                name = name.Replace("$ISE", interventionServiceEnable.GetName());
             }
-            return defaultName;
+            return name;
         }
     }
 }
